@@ -1,0 +1,106 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using WindowsFormsApp4;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZilAyar.Tests
+{
+    /// <summary>
+    /// One UI thread for the whole run, started as Program starts the program; tests create their
+    /// windows on it, click through it and answer its message boxes.
+    /// </summary>
+    static class Gui
+    {
+        private static readonly Control marshal = Start();
+
+        private static Control Start()
+        {
+            Control control = null;
+            ManualResetEventSlim ready = new ManualResetEventSlim();
+            Thread thread = new Thread(() =>
+            {
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                control = new Control();
+                control.CreateControl();
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.Wait();
+            return control;
+        }
+
+        public static T Do<T>(Func<T> func)
+        {
+            return (T)marshal.Invoke(func);
+        }
+
+        public static void Do(Action action)
+        {
+            marshal.Invoke(action);
+        }
+
+        /// <summary>
+        /// Runs without waiting, for clicks that open a modal message box.
+        /// </summary>
+        public static void Post(Action action)
+        {
+            marshal.BeginInvoke(action);
+        }
+
+        public static WindowsFormsApp4.ZilAyar Open()
+        {
+            return Do(() =>
+            {
+                WindowsFormsApp4.ZilAyar form = new WindowsFormsApp4.ZilAyar();
+                form.Show();
+                return form;
+            });
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Waits for the next message box, answers it after the given pause and returns its text.
+        /// </summary>
+        public static string Answer(DialogResult result = DialogResult.OK, int pause = 0)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.Elapsed < TimeSpan.FromSeconds(30))
+            {
+                Form box = Do(() =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form.GetType().Name == "MessageBoxForm" && form.DialogResult == DialogResult.None)
+                        {
+                            return form;
+                        }
+                    }
+                    return null;
+                });
+                if (box != null)
+                {
+                    Thread.Sleep(pause);
+                    return Do(() =>
+                    {
+                        box.DialogResult = result;
+                        return Field<string>(box, "msgbox_text");
+                    });
+                }
+                Thread.Sleep(50);
+            }
+            throw new TimeoutException("No message box was shown.");
+        }
+    }
+}
