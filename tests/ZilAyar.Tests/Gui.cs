@@ -65,13 +65,36 @@ namespace ZilAyar.Tests
             });
         }
 
+        /// <summary>
+        /// Clicks a button or menu item as a user does, without waiting for what it opens.
+        /// </summary>
+        public static void Click(object owner, string name)
+        {
+            object control = Field<object>(owner, name);
+            Post(() => control.GetType().GetMethod("PerformClick").Invoke(control, null));
+        }
+
+        /// <summary>
+        /// Picks the device's port and connects, answering the two boxes that a good connection
+        /// shows; the first stays open a moment, as for a reader, while the table arrives.
+        /// </summary>
+        public static void Connect(WindowsFormsApp4.ZilAyar form, Device device)
+        {
+            Do(() => Field<ComboBox>(form, "comboBox1").SelectedItem = device.Port);
+            Click(form, "button6");
+            Assert.Equal("Cihaza Bağlanıldı..", Answer(pause: 500));
+            Assert.Equal("Tüm Veriler Aktarıldı.", Answer());
+            Do(() => { });
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         /// <summary>
-        /// Waits for the next message box, answers it after the given pause and returns its text.
+        /// Waits for the next message box, answers it after the given pause and returns its text once
+        /// it has closed.
         /// </summary>
         public static string Answer(DialogResult result = DialogResult.OK, int pause = 0)
         {
@@ -92,11 +115,17 @@ namespace ZilAyar.Tests
                 if (box != null)
                 {
                     Thread.Sleep(pause);
-                    return Do(() =>
+                    string text = Do(() =>
                     {
                         box.DialogResult = result;
                         return Field<string>(box, "msgbox_text");
                     });
+                    // Once the box is hidden, the code that showed it goes on before the next call.
+                    while (Do(() => box.Visible))
+                    {
+                        Thread.Sleep(20);
+                    }
+                    return text;
                 }
                 Thread.Sleep(50);
             }
