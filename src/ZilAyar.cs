@@ -209,6 +209,7 @@ namespace WindowsFormsApp4
         {
             try
             {
+                gunchecked = false;
                 if (pztCheckBox.Checked || salCheckBox.Checked || carCheckBox.Checked || perCheckBox.Checked || cumCheckBox.Checked || cmtCheckBox.Checked || pazCheckBox.Checked)
                 {
                     gunchecked = true;
