@@ -36,22 +36,31 @@ namespace WindowsFormsApp4
             while (true)
             {
                 Thread.Sleep(20);
+                Form[] forms;
                 try
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                    forms = Application.OpenForms.Cast<Form>().ToArray();
+                }
+                catch (InvalidOperationException)
+                {
+                    continue; // a form opened or closed meanwhile
+                }
+                foreach (Form form in forms)
+                {
+                    foreach (FieldInfo field in form.GetType().GetFields(Members))
                     {
-                        foreach (FieldInfo field in form.GetType().GetFields(Members))
+                        try
                         {
                             if (field.GetValue(form) is SerialPort port && port.IsOpen && port.BytesToRead > 0)
                             {
                                 onDataReceived.Invoke(port, new[] { chars });
                             }
                         }
+                        catch (Exception)
+                        {
+                            // A port that failed or closed meanwhile; the others go on.
+                        }
                     }
-                }
-                catch (Exception)
-                {
-                    // A form or port that closed meanwhile; the next round sees the new state.
                 }
             }
         }

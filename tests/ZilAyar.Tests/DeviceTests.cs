@@ -9,14 +9,7 @@ namespace ZilAyar.Tests
 {
     public class DeviceTests
     {
-        private const string TwoAlarms = "07 30 05 1 1 1 1 1 0 0  12 15 10 1 1 1 1 1 1 1";
-
-        private static string[] Rows(WindowsFormsApp4.ZilAyar form)
-        {
-            return Gui.Do(() => Gui.Field<DataGridView>(form, "ZilValData").Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow)
-                .Select(row => string.Join(" ", row.Cells.Cast<DataGridViewCell>().Select(cell => cell.Value is bool day ? (day ? "1" : "0") : cell.Value)))
-                .ToArray());
-        }
+        public const string TwoAlarms = "07 30 05 1 1 1 1 1 0 0  12 15 10 1 1 1 1 1 1 1";
 
         [Fact]
         public void ClickingThePortListFillsItAgain()
@@ -37,15 +30,14 @@ namespace ZilAyar.Tests
         [Fact]
         public void ConnectReadsTheTableSetsTheClockAndDisconnectRestoresTheStart()
         {
-            using (Device device = new Device(92, TwoAlarms))
+            using (Session session = new Session(92, TwoAlarms))
             {
-                WindowsFormsApp4.ZilAyar form = Gui.Open();
-                Gui.Connect(form, device);
                 DateTime now = DateTime.Now;
+                WindowsFormsApp4.ZilAyar form = session.Form;
                 Assert.Equal("VMS-01-U ver5", Gui.Do(() => Gui.Field<Label>(form, "materialLabel3").Text));
-                Assert.Equal(new[] { "07 30 05 1 1 1 1 1 0 0", "12 15 10 1 1 1 1 1 1 1" }, Rows(form));
+                Assert.Equal(new[] { "07 30 05 1 1 1 1 1 0 0", "12 15 10 1 1 1 1 1 1 1" }, Gui.Rows(form));
                 Assert.True(Gui.Do(() => Gui.Field<GroupBox>(form, "groupBox2").Enabled));
-                string[] log = device.Log;
+                string[] log = session.Device.Log;
                 Assert.Equal(new[] { "Q", "@" }, log.Take(2));
                 Assert.Equal("Q", log[3]);
                 int[] clock = log[2].TrimEnd('+').Split(new[] { '-' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
@@ -62,7 +54,6 @@ namespace ZilAyar.Tests
                     Assert.False(Gui.Field<Button>(form, "button4").Enabled);
                     Assert.True(Gui.Field<ComboBox>(form, "comboBox1").Enabled);
                     Assert.Equal("BAĞLAN", Gui.Field<Button>(form, "button6").Text);
-                    form.Close();
                 });
             }
         }
@@ -72,18 +63,13 @@ namespace ZilAyar.Tests
         {
             foreach (string[] answer in new[] { new[] { "VMS-01-U", "Cihaz eski versiondur. Yükseltmek için YÜKLEMELER menüsüne bakınız" }, new[] { "ABC", "Cihaza Bulunamadı. Tekrar Deneyin." } })
             {
-                using (Device device = new Device(93, model: answer[0]))
+                using (Session session = new Session(93, model: answer[0], connect: false))
                 {
-                    WindowsFormsApp4.ZilAyar form = Gui.Open();
-                    Gui.Do(() => Gui.Field<ComboBox>(form, "comboBox1").SelectedItem = device.Port);
-                    Gui.Click(form, "button6");
+                    Gui.Do(() => Gui.Field<ComboBox>(session.Form, "comboBox1").SelectedItem = session.Device.Port);
+                    Gui.Click(session.Form, "button6");
                     Assert.Equal(answer[1], Gui.Answer());
-                    Gui.Do(() =>
-                    {
-                        Assert.False(Gui.Field<SerialPort>(form, "serialPort1").IsOpen);
-                        Assert.False(Gui.Field<GroupBox>(form, "groupBox2").Enabled);
-                        form.Close();
-                    });
+                    Assert.False(Gui.Do(() => Gui.Field<SerialPort>(session.Form, "serialPort1").IsOpen));
+                    Assert.False(Gui.Do(() => Gui.Field<GroupBox>(session.Form, "groupBox2").Enabled));
                 }
             }
         }
@@ -91,68 +77,56 @@ namespace ZilAyar.Tests
         [Fact]
         public void UploadSendsEveryFieldAndTheDeviceKeepsTheTable()
         {
-            using (Device device = new Device(94, TwoAlarms))
+            using (Session session = new Session(94, TwoAlarms))
             {
-                WindowsFormsApp4.ZilAyar form = Gui.Open();
-                Gui.Connect(form, device);
-                Gui.Do(() => Gui.Field<DataGridView>(form, "ZilValData").Rows[0].Selected = true);
-                Gui.Click(form, "button2");
-                Gui.Click(form, "button4");
+                Gui.Do(() => Gui.Field<DataGridView>(session.Form, "ZilValData").Rows[0].Selected = true);
+                Gui.Click(session.Form, "button2");
+                Gui.Click(session.Form, "button4");
                 Assert.Equal("Yükleme Başaralı.", Gui.Answer());
-                Assert.Equal("12#15#10#1#1#1#1#1#1#1#*", device.Log.Last());
+                Assert.Equal("12#15#10#1#1#1#1#1#1#1#*", session.Device.Log.Last());
 
-                Gui.Click(form, "button6");
-                Gui.Connect(form, device);
-                Assert.Equal(new[] { "12 15 10 1 1 1 1 1 1 1" }, Rows(form));
-                Gui.Do(form.Close);
+                Gui.Click(session.Form, "button6");
+                Gui.Connect(session.Form, session.Device);
+                Assert.Equal(new[] { "12 15 10 1 1 1 1 1 1 1" }, Gui.Rows(session.Form));
             }
         }
 
         [Fact]
         public void DeleteAllAsksFirstThenEmptiesGridAndDevice()
         {
-            using (Device device = new Device(95, TwoAlarms))
+            using (Session session = new Session(95, TwoAlarms))
             {
-                WindowsFormsApp4.ZilAyar form = Gui.Open();
-                Gui.Connect(form, device);
-                Gui.Click(form, "button7");
+                Gui.Click(session.Form, "button7");
                 Assert.Equal("Tüm Veriler Silenecek Emin Misiniz?", Gui.Answer(DialogResult.No));
-                Assert.Equal(2, Rows(form).Length);
-                Assert.DoesNotContain("k", device.Log);
+                Assert.Equal(2, Gui.Rows(session.Form).Length);
+                Assert.DoesNotContain("k", session.Device.Log);
 
-                Gui.Click(form, "button7");
+                Gui.Click(session.Form, "button7");
                 Gui.Answer(DialogResult.Yes);
-                Assert.Empty(Rows(form));
-                Assert.Equal("k", device.Log.Last());
+                Assert.Empty(Gui.Rows(session.Form));
+                Assert.Equal("k", session.Device.Log.Last());
 
-                Gui.Click(form, "button6");
-                Gui.Connect(form, device);
-                Assert.Empty(Rows(form));
-                Gui.Do(form.Close);
+                Gui.Click(session.Form, "button6");
+                Gui.Connect(session.Form, session.Device);
+                Assert.Empty(Gui.Rows(session.Form));
             }
         }
 
         [Fact]
         public void AlarmCountFollowsTheGridAndAnEmptyTableKeepsUploadOff()
         {
-            using (Device device = new Device(96))
+            using (Session session = new Session(96))
             {
-                WindowsFormsApp4.ZilAyar form = Gui.Open();
-                Gui.Connect(form, device);
                 System.Threading.Thread.Sleep(300);
                 Gui.Do(() =>
                 {
-                    Assert.Equal("0", Gui.Field<TextBox>(form, "textBox1").Text);
-                    Assert.False(Gui.Field<Button>(form, "button4").Enabled);
-                    Gui.Field<Button>(form, "button3").PerformClick();
+                    Assert.Equal("0", Gui.Field<TextBox>(session.Form, "textBox1").Text);
+                    Assert.False(Gui.Field<Button>(session.Form, "button4").Enabled);
+                    Gui.Field<Button>(session.Form, "button3").PerformClick();
                 });
                 System.Threading.Thread.Sleep(300);
-                Gui.Do(() =>
-                {
-                    Assert.Equal("1", Gui.Field<TextBox>(form, "textBox1").Text);
-                    Assert.True(Gui.Field<Button>(form, "button4").Enabled);
-                    form.Close();
-                });
+                Assert.Equal("1", Gui.Do(() => Gui.Field<TextBox>(session.Form, "textBox1").Text));
+                Assert.True(Gui.Do(() => Gui.Field<Button>(session.Form, "button4").Enabled));
             }
         }
     }

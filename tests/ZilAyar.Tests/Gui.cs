@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -85,6 +86,16 @@ namespace ZilAyar.Tests
             Assert.Equal("Cihaza Bağlanıldı..", Answer(pause: 500));
             Assert.Equal("Tüm Veriler Aktarıldı.", Answer());
             Do(() => { });
+        }
+
+        /// <summary>
+        /// The grid's alarms, without its new row, each as its ten fields with days as 1 or 0.
+        /// </summary>
+        public static string[] Rows(WindowsFormsApp4.ZilAyar form)
+        {
+            return Do(() => Field<DataGridView>(form, "ZilValData").Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow)
+                .Select(row => string.Join(" ", row.Cells.Cast<DataGridViewCell>().Select(cell => cell.Value is bool day ? (day ? "1" : "0") : cell.Value)))
+                .ToArray());
         }
 
         public static T Field<T>(object owner, string name)
