@@ -72,8 +72,8 @@ namespace WindowsFormsApp4
         private string MesajKutusu = "";
         IFirebaseConfig fcon = new FirebaseConfig()
         {
-            AuthSecret = "YOUR_FIREBASE_AUTH_SECRET",
-            BasePath = "https://YOUR_FIREBASE_PROJECT.firebaseio.com/"
+            AuthSecret = System.Configuration.ConfigurationManager.AppSettings["FirebaseAuthSecret"],
+            BasePath = System.Configuration.ConfigurationManager.AppSettings["FirebaseBasePath"]
         };
         IFirebaseClient client;
 

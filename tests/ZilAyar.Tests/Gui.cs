@@ -98,6 +98,28 @@ namespace ZilAyar.Tests
                 .ToArray());
         }
 
+        /// <summary>
+        /// Closes the message boxes that a failed test left open, then the window.
+        /// </summary>
+        public static void Close(WindowsFormsApp4.ZilAyar form)
+        {
+            for (int round = 0; round < 20 && Do(CloseBoxes); round++)
+            {
+                Thread.Sleep(100);
+            }
+            Do(form.Close);
+        }
+
+        private static bool CloseBoxes()
+        {
+            Form[] boxes = Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToArray();
+            foreach (Form box in boxes)
+            {
+                box.DialogResult = DialogResult.Cancel;
+            }
+            return boxes.Length > 0;
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);

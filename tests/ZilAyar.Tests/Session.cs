@@ -1,7 +1,4 @@
 using System;
-using System.Linq;
-using System.Threading;
-using System.Windows.Forms;
 
 namespace ZilAyar.Tests
 {
@@ -34,22 +31,8 @@ namespace ZilAyar.Tests
 
         public void Dispose()
         {
-            for (int round = 0; round < 20 && Gui.Do(CloseBoxes); round++)
-            {
-                Thread.Sleep(100);
-            }
-            Gui.Do(Form.Close);
+            Gui.Close(Form);
             Device.Dispose();
-        }
-
-        private static bool CloseBoxes()
-        {
-            Form[] boxes = Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToArray();
-            foreach (Form box in boxes)
-            {
-                box.DialogResult = DialogResult.Cancel;
-            }
-            return boxes.Length > 0;
         }
     }
 }
