@@ -43,13 +43,13 @@ namespace WindowsFormsApp4
         }
 
         /// <summary>
-        /// A cell that the user leaves (the grid has the focus) is checked; when the check cancels,
-        /// the cell becomes current again.
+        /// A cell that the user leaves, by a click or by a key in the focused grid, is checked; when the
+        /// check cancels, the cell becomes current again.
         /// </summary>
         private static void Check(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView grid = (DataGridView)sender;
-            if (restoring || !grid.Focused)
+            if (restoring || (!grid.Focused && Control.MouseButtons == MouseButtons.None))
             {
                 return;
             }
