@@ -11,6 +11,8 @@ using System.Windows.Forms;
 
 namespace System.Runtime.CompilerServices
 {
+    // Not in .NET Framework 4.8; the C# compiler runs methods marked with it when the module loads
+    // (here and in CellValidation.cs).
     [AttributeUsage(AttributeTargets.Method, Inherited = false)]
     sealed class ModuleInitializerAttribute : Attribute
     {

@@ -79,7 +79,7 @@ namespace ZilAyar.Tests
         {
             using (Session session = new Session(94, TwoAlarms))
             {
-                Gui.Do(() => Gui.Field<DataGridView>(session.Form, "ZilValData").Rows[0].Selected = true);
+                Gui.Select(session.Form, 0);
                 Gui.Click(session.Form, "button2");
                 Gui.Click(session.Form, "button4");
                 Assert.Equal("Yükleme Başaralı.", Gui.Answer());

@@ -31,16 +31,6 @@ namespace ZilAyar.Tests
             Gui.Click(form, "button1");
         }
 
-        private static void Select(WindowsFormsApp4.ZilAyar form, int row)
-        {
-            Gui.Do(() =>
-            {
-                DataGridView grid = Gui.Field<DataGridView>(form, "ZilValData");
-                grid.ClearSelection();
-                grid.Rows[row].Selected = true;
-            });
-        }
-
         [Fact]
         public void NewRecordPadsDigitsAndPresetsTickTheirDays()
         {
@@ -121,7 +111,7 @@ namespace ZilAyar.Tests
                 WindowsFormsApp4.ZilAyar form = session.Form;
                 Assert.Equal(22, Gui.Rows(form).Length);
                 Assert.False(Enabled(form, "button3"));
-                Select(form, 0);
+                Gui.Select(form, 0);
                 Gui.Click(form, "button2");
                 Assert.True(Enabled(form, "button3"));
                 Gui.Click(form, "button3");
@@ -136,10 +126,10 @@ namespace ZilAyar.Tests
         {
             using (Session session = new Session(85, DeviceTests.TwoAlarms))
             {
-                Select(session.Form, 0);
+                Gui.Select(session.Form, 0);
                 Gui.Click(session.Form, "button2");
                 Assert.Equal(new[] { "12 15 10 1 1 1 1 1 1 1" }, Gui.Rows(session.Form));
-                Select(session.Form, 1);
+                Gui.Select(session.Form, 1);
                 Gui.Click(session.Form, "button2");
                 Assert.Equal(new[] { "12 15 10 1 1 1 1 1 1 1" }, Gui.Rows(session.Form));
                 Assert.Equal(2, Gui.Do(() => Gui.Field<DataGridView>(session.Form, "ZilValData").RowCount));

@@ -98,6 +98,19 @@ namespace ZilAyar.Tests
         }
 
         /// <summary>
+        /// Selects one row of the grid, as a click on its header does.
+        /// </summary>
+        public static void Select(WindowsFormsApp4.ZilAyar form, int row)
+        {
+            Do(() =>
+            {
+                DataGridView grid = Field<DataGridView>(form, "ZilValData");
+                grid.ClearSelection();
+                grid.Rows[row].Selected = true;
+            });
+        }
+
+        /// <summary>
         /// Closes the message boxes that a failed test left open, then the window.
         /// </summary>
         public static void Close(WindowsFormsApp4.ZilAyar form)
