@@ -501,14 +501,14 @@ namespace WindowsFormsApp4
                     serialPort1.Open();
                     SerialDatain = "";
                     SerialDataLine = "";
-                    // "Q" asks for the model name; SerialDatain is filled by the DataReceived
+                    // "Q" asks for the model name; SerialDataLine is filled by the DataReceived
                     // handler.
                     serialPort1.Write("Q");
 
-                    // Gives the device one second to answer. The model test compares the whole
-                    // text, so the reply has to arrive in a single read.
-                    System.Threading.Thread.Sleep(1000);
-                    materialLabel3.Text = SerialDatain;
+                    // Gives the device one second to answer while every read of the reply reaches
+                    // SerialDataLine; the model test compares the whole text.
+                    bekle(1000);
+                    materialLabel3.Text = SerialDataLine;
                     materialLabel3.Visible = true;
                     SerialDatain = "";
                     SerialDataLine = "";
@@ -691,8 +691,8 @@ namespace WindowsFormsApp4
                 // Asks for the model again so the label shows the latest reply; 300 ms are allowed
                 // for it.
                 serialPort1.Write("Q");
-                System.Threading.Thread.Sleep(300);
-                materialLabel3.Text = SerialDatain;
+                bekle(300);
+                materialLabel3.Text = SerialDataLine;
 
                 materialLabel3.Visible = true;
                 SerialDatain = "";
@@ -717,6 +717,20 @@ namespace WindowsFormsApp4
 
             richTextBox1.Text += SerialDatain;
             SerialDataLine += SerialDatain;
+        }
+
+        /// <summary>
+        /// Waits while the UI thread goes on pumping messages, so the DataReceived handler's Invoke
+        /// finishes for each read and SerialDataLine collects the whole reply.
+        /// </summary>
+        private void bekle(int milisaniye)
+        {
+            DateTime bitis = DateTime.Now.AddMilliseconds(milisaniye);
+            while (DateTime.Now < bitis)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
 

@@ -9,11 +9,13 @@ Opens a pseudo-terminal, links it as /dev/ttyUSB<N> and answers the program as t
   k                 -> the table is cleared
 Every command received is logged, one a line, to standard output or to --log.
 A starting table is given as the fields of its alarms, ten each, separated by spaces.
+With --split each reply is written in two halves 100 ms apart, so it reaches the program in two reads.
 """
 import argparse
 import os
 import signal
 import sys
+import time
 import tty
 
 SLOTS = 22
@@ -37,6 +39,7 @@ def main():
     parser.add_argument("--model", default="VMS-01-U ver5", help="the answer to Q")
     parser.add_argument("--table", default="", help="starting alarms, ten fields each")
     parser.add_argument("--log", help="log file (default: standard output)")
+    parser.add_argument("--split", action="store_true", help="write each reply in two halves")
     args = parser.parse_args()
 
     table = ([int(n) for n in args.table.split()] + [0] * SLOTS * 10)[:SLOTS * 10]
@@ -51,6 +54,14 @@ def main():
     signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
     print("device stand-in %s on %s" % (args.model, link), file=log, flush=True)
     command = ""
+
+    def write(text):
+        if args.split:
+            os.write(master, text[:len(text) // 2].encode("latin-1"))
+            time.sleep(0.1)
+            text = text[len(text) // 2:]
+        os.write(master, text.encode("latin-1"))
+
     try:
         while True:
             for char in os.read(master, 1024).decode("latin-1"):
@@ -59,9 +70,9 @@ def main():
                     continue
                 print(command, file=log, flush=True)
                 if char == "Q":
-                    os.write(master, args.model.encode("latin-1"))
+                    write(args.model)
                 elif char == "@":
-                    os.write(master, reply(table).encode("latin-1"))
+                    write(reply(table))
                 elif char == "k":
                     table = [0] * SLOTS * 10
                 elif char == "*":

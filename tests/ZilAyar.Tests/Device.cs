@@ -17,10 +17,10 @@ namespace ZilAyar.Tests
         private readonly string log = Path.GetTempFileName();
         private readonly Process process;
 
-        public Device(int number, string table = "", string model = "VMS-01-U ver5")
+        public Device(int number, string table = "", string model = "VMS-01-U ver5", bool split = false)
         {
             Port = "/dev/ttyUSB" + number;
-            process = Process.Start(new ProcessStartInfo("python3", $"{Root}/stubs/device.py {number} --model \"{model}\" --table \"{table}\" --log {log}") { UseShellExecute = false });
+            process = Process.Start(new ProcessStartInfo("python3", $"{Root}/stubs/device.py {number} --model \"{model}\" --table \"{table}\" --log {log}" + (split ? " --split" : "")) { UseShellExecute = false });
             while (File.ReadAllText(log) == "")
             {
                 Thread.Sleep(50);

@@ -56,6 +56,13 @@ namespace ZilAyar.Tests
                     Assert.Equal("BAĞLAN", Gui.Field<Button>(form, "button6").Text);
                 });
             }
+
+            // Replies that reach the program in two reads.
+            using (Session session = new Session(92, TwoAlarms, split: true))
+            {
+                Assert.Equal("VMS-01-U ver5", Gui.Do(() => Gui.Field<Label>(session.Form, "materialLabel3").Text));
+                Assert.Equal(2, Gui.Rows(session.Form).Length);
+            }
         }
 
         [Fact]

@@ -11,9 +11,9 @@ namespace ZilAyar.Tests
         public readonly Device Device;
         public readonly WindowsFormsApp4.ZilAyar Form;
 
-        public Session(int number, string table = "", string model = "VMS-01-U ver5", bool connect = true)
+        public Session(int number, string table = "", string model = "VMS-01-U ver5", bool connect = true, bool split = false)
         {
-            Device = new Device(number, table, model);
+            Device = new Device(number, table, model, split);
             Form = Gui.Open();
             try
             {
