@@ -837,9 +837,15 @@ namespace WindowsFormsApp4
             try
             {
                 richTextBox1.Clear();
-                // verioku runs straight after this and uses whatever AlarmTablosu holds at that
-                // moment.
+                // verioku runs once the DataReceived handler has cut the reply's frame out of
+                // SerialDataLine into AlarmTablosu, or after 3 s without one.
+                AlarmTablosuTemp = "";
+                SerialDataLine = "";
                 serialPort1.Write("@");
+                for (int i = 0; i < 30 && AlarmTablosuTemp == ""; i++)
+                {
+                    bekle(100);
+                }
                 verioku();
                 if (ZilValData.RowCount - 1 >= toplamalarm)
                 {
