@@ -427,7 +427,7 @@ namespace WindowsFormsApp4
                 }
                 richTextBox1.Clear();
                 veriler();
-                if (ZilValData.RowCount - 1 >= toplamalarm + 1)
+                if (ZilValData.RowCount - 1 >= toplamalarm)
                 {
                     button3.Enabled = false;
 
