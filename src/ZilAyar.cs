@@ -897,13 +897,13 @@ namespace WindowsFormsApp4
         }
 
         /// <summary>
-        /// Clamps the hour to 23; key filtering leaves only digits, so the parse sees a number.
+        /// Clamps the hour to 23; pasted text that is no number, or too long for one, becomes 23 too.
         /// </summary>
         private void saatTextBox_Leave(object sender, EventArgs e)
         {
             if (saatTextBox.Text != "")
             {
-                if (int.Parse(saatTextBox.Text) > 23)
+                if (!int.TryParse(saatTextBox.Text, out int saat) || saat > 23)
                 {
                     saatTextBox.Text = "23";
                     MessageBox.Show("Saat Degeri 23 ten Büyük Olamaz..");
@@ -915,7 +915,7 @@ namespace WindowsFormsApp4
         {
             if (dakikaTextBox.Text != "")
             {
-                if (int.Parse(dakikaTextBox.Text) > 59)
+                if (!int.TryParse(dakikaTextBox.Text, out int dakika) || dakika > 59)
                 {
                     dakikaTextBox.Text = "59";
                     MessageBox.Show("Dakika Degeri 59 dan Büyük Olamaz..");
@@ -933,8 +933,8 @@ namespace WindowsFormsApp4
         {
             if (sureTextBox.Text != "")
             {
-                // Any duration outside 1 to 20 becomes 20, including "0".
-                if (int.Parse(sureTextBox.Text) > 20 || int.Parse(sureTextBox.Text) < 1)
+                // Any duration outside 1 to 20 becomes 20, including "0" and text that is no number.
+                if (!int.TryParse(sureTextBox.Text, out int sure) || sure > 20 || sure < 1)
                 {
                     sureTextBox.Text = "20";
                     MessageBox.Show("Alarm Degeri 01-20 sn arası olmalıdır..");
