@@ -794,23 +794,25 @@ namespace WindowsFormsApp4
         private void zaman()
         {
             SerialDatain = "";
+            // Every field comes from one reading of the clock.
+            DateTime simdi = DateTime.Now;
             // Two-digit year: the number of years past 2000.
-            int yıl = DateTime.Now.Year - 2000;
-            serialPort1.Write(DateTime.Now.Second.ToString() + "-");
+            int yıl = simdi.Year - 2000;
+            serialPort1.Write(simdi.Second.ToString() + "-");
             System.Threading.Thread.Sleep(100);
-            serialPort1.Write(DateTime.Now.Minute.ToString() + "-");
+            serialPort1.Write(simdi.Minute.ToString() + "-");
             System.Threading.Thread.Sleep(100);
-            serialPort1.Write(DateTime.Now.Hour.ToString() + "-");
+            serialPort1.Write(simdi.Hour.ToString() + "-");
             System.Threading.Thread.Sleep(100);
             // DayOfWeek counts Sunday as 0, so the device gets 1 for Sunday through 7 for
             // Saturday; Monday is sent as 2.
-            int numOfDayOfWeek = (int)(DateTime.Now.DayOfWeek);
+            int numOfDayOfWeek = (int)(simdi.DayOfWeek);
             serialPort1.Write((numOfDayOfWeek + 1).ToString() + "-");
             label4.Text = ((int)(numOfDayOfWeek + 1)).ToString();
             System.Threading.Thread.Sleep(100);
-            serialPort1.Write(DateTime.Now.Day.ToString() + "-");
+            serialPort1.Write(simdi.Day.ToString() + "-");
             System.Threading.Thread.Sleep(100);
-            serialPort1.Write(DateTime.Now.Month.ToString() + "-");
+            serialPort1.Write(simdi.Month.ToString() + "-");
             System.Threading.Thread.Sleep(100);
             serialPort1.Write(yıl.ToString() + "-");
             System.Threading.Thread.Sleep(100);
