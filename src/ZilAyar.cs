@@ -808,7 +808,7 @@ namespace WindowsFormsApp4
             // Saturday; Monday is sent as 2.
             int numOfDayOfWeek = (int)(simdi.DayOfWeek);
             serialPort1.Write((numOfDayOfWeek + 1).ToString() + "-");
-            label4.Text = ((int)(numOfDayOfWeek + 1)).ToString();
+            label4.Text = (numOfDayOfWeek + 1).ToString();
             System.Threading.Thread.Sleep(100);
             serialPort1.Write(simdi.Day.ToString() + "-");
             System.Threading.Thread.Sleep(100);
