@@ -1026,15 +1026,13 @@ namespace WindowsFormsApp4
         private void vMS01UToolStripMenuItem_Click(object sender, EventArgs e)
         {
             {
-                Form1 form11 = new Form1();
-                form11.Show();
+                new Form1().Show();
             }
         }
 
         private void vMS03UToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Form2 form12 = new Form2();
-            form12.Show();
+            new Form2().Show();
         }
 
         private void bAĞLANTIŞEMASIToolStripMenuItem_Click(object sender, EventArgs e)
